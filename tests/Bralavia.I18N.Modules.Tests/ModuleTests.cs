@@ -23,6 +23,7 @@ namespace Bralavia.I18N.Modules.Tests
         [InlineData("GuiLaunchBar", "Legacy100", "Legacy100")]
         [InlineData("GuiPlayerTracking", "Legacy3137", "' - Nivel: ")]
         [InlineData("GuiPlayerTracking", "Legacy5720", "\n\nNúmero máquina original: {0}\nNúmero máquina actual: {1}")]
+        [InlineData("GuiPlayerTracking", "Legacy5079", "No hay bóveda activa asociada al usuario. \nNo es posible realizar la operación.")]
         [InlineData("GuiPlayerTracking", "frm_grouped_by_denomination_report_lbl_variance_greater", "Variancia mayor a")]
         [InlineData("GuiPlayerTracking", "Legacy11215", "Legacy11215")]
         [InlineData("GuiSetup", "CheckOS_System", "CheckOS_System")]
